@@ -10,9 +10,8 @@ namespace AssinadorTALMERA
         public Configurar()
         {
             InitializeComponent();
-            // Controls[1] is tlpProxy2Panel, the block holding the address and credentials. It
-            // starts hidden.
-            tlpProxyPanel.Controls[1].Visible = false;
+            // Shows the address and credentials block (tlpProxy2Panel) as the saved checkboxes say.
+            ckbProxy_CheckedChanged(this, EventArgs.Empty);
 
             // Width is fixed at 330, so AutoSize grows the form only downward. The label cap makes
             // long error text wrap.

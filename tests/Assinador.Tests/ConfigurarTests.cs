@@ -72,6 +72,18 @@ namespace Assinador.Tests
         }
 
         [Fact]
+        public void ProxySalvoApareceNoDialogoSemAsCredenciais()
+        {
+            tray.Run(() => { Settings.Default.UtilizaProxy = true; Settings.Default.EnderecoProxy = "http://proxy:3128"; });
+            tray.Clicar(tray.Abrir(), "btnCancelar");
+
+            Configurar dialogo = tray.Abrir();
+            Assert.True(tray.Run(() => Texto(dialogo, "txtEnderecoProxy").Visible));
+            Assert.Equal("http://proxy:3128", tray.Run(() => Texto(dialogo, "txtEnderecoProxy").Text));
+            Assert.False(tray.Run(() => Texto(dialogo, "txtUsuarioProxy").Visible));
+        }
+
+        [Fact]
         public void SalvarGuardaTudoEODonoGanhaUmDialogoNovo()
         {
             Configurar dialogo = tray.Abrir();
