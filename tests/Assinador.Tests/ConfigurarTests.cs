@@ -118,7 +118,7 @@ namespace Assinador.Tests
             });
             tray.Post(() => Tray.Achar<Button>(dialogo, "btnSalvar").PerformClick());
 
-            Form aviso = tray.Esperar(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Owner == dialogo || f.Text == "Valores inválidos"));
+            Form aviso = tray.Esperar(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Owner == dialogo));
             Assert.Equal("Valores inválidos", tray.Run(() => aviso.Text));
             tray.Run(() => aviso.Close());
 
