@@ -85,6 +85,8 @@ namespace Assinador.Tests
         {
             Verificar(() => Settings.Default.UrlWebService = url);
             Assert.Equal("Conectado ao Servidor (Produção)", Status("Conectado"));
+            // A fresh dialog, opened from the tray, shows the latest status at once.
+            tray.Clicar(tray.Abrir(), "btnCancelar");
             Assert.Equal("Conectado ao Servidor (Produção)", tray.Run(() => Tray.Achar<Label>(tray.Abrir(), "lblStatusConexao").Text));
 
             Verificar(() => { Settings.Default.UtilizaProxy = true; Settings.Default.EnderecoProxy = $"http://localhost:{PortaLivre()}"; });
