@@ -66,10 +66,10 @@ namespace AssinadorTALMERA.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string SenhaProxy {
             get {
-                return ((string)(this["SenhaProxy"]));
+                return AbreSenha(((string)(this["SenhaProxy"])));
             }
             set {
-                this["SenhaProxy"] = value;
+                this["SenhaProxy"] = ProtegeSenha(value);
             }
         }
         

@@ -102,6 +102,8 @@ namespace Assinador.Tests
             Assert.True(s.UtilizaProxy && s.ProxyTemAutenticacao && !s.AmbienteProducao);
             Assert.Equal("http://localhost:3128 usuario senha", $"{s.EnderecoProxy} {s.UsuarioProxy} {s.SenhaProxy}");
             Assert.Equal(s.UrlWebServiceHomologacao, s.UrlWebService);
+            // What goes into the user settings file is the protected password, not the one typed.
+            Assert.NotEqual("senha", s.PropertyValues["SenhaProxy"].SerializedValue);
             Assert.True(tray.Run(() => dialogo.IsDisposed && tray.Form.ConfigWindow != dialogo));
         }
 
