@@ -23,14 +23,14 @@ namespace AssinadorTALMERA
         {
             if (ckbProxy.Checked)
             {
-                tlpProxyPanel.Controls[1].Visible = true;
+                tlpProxy2Panel.Visible = true;
                 // This re-applies credentials visibility, which also clears user and password when
                 // that box is unchecked.
                 ckbCredenciais_CheckedChanged(sender, e);
             }
             else
             {
-                tlpProxyPanel.Controls[1].Visible = false;
+                tlpProxy2Panel.Visible = false;
                 txtEnderecoProxy.Text = "http://";
             }
         }
@@ -39,12 +39,11 @@ namespace AssinadorTALMERA
         {
             if (ckbCredenciais.Checked)
             {
-                // Controls[1] here is pCredenciaisProxyPanel.
-                tlpProxy2Panel.Controls[1].Visible = true;
+                pCredenciaisProxyPanel.Visible = true;
             }
             else
             {
-                tlpProxy2Panel.Controls[1].Visible = false;
+                pCredenciaisProxyPanel.Visible = false;
                 txtUsuarioProxy.Text = "";
                 txtSenhaProxy.Text = "";
             }
