@@ -25,7 +25,7 @@ namespace AssinadorTALMERA
             this.pTemProxyPanel = new System.Windows.Forms.Panel();
             this.ckbProxy = new System.Windows.Forms.CheckBox();
             this.lblProxyTitle = new System.Windows.Forms.Label();
-            this.tlpProxy2Panel = new System.Windows.Forms.TableLayoutPanel();
+            this.tlpDadosProxyPanel = new System.Windows.Forms.TableLayoutPanel();
             this.pEnderecoProxyPanel = new System.Windows.Forms.Panel();
             this.ckbCredenciais = new System.Windows.Forms.CheckBox();
             this.txtEnderecoProxy = new System.Windows.Forms.TextBox();
@@ -46,7 +46,7 @@ namespace AssinadorTALMERA
             ((System.ComponentModel.ISupportInitialize)(this.pbStatusIcon)).BeginInit();
             this.tlpProxyPanel.SuspendLayout();
             this.pTemProxyPanel.SuspendLayout();
-            this.tlpProxy2Panel.SuspendLayout();
+            this.tlpDadosProxyPanel.SuspendLayout();
             this.pEnderecoProxyPanel.SuspendLayout();
             this.pCredenciaisProxyPanel.SuspendLayout();
             this.gbServidor.SuspendLayout();
@@ -128,7 +128,7 @@ namespace AssinadorTALMERA
             this.tlpProxyPanel.ColumnCount = 1;
             this.tlpProxyPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tlpProxyPanel.Controls.Add(this.pTemProxyPanel, 0, 0);
-            this.tlpProxyPanel.Controls.Add(this.tlpProxy2Panel, 0, 1);
+            this.tlpProxyPanel.Controls.Add(this.tlpDadosProxyPanel, 0, 1);
             this.tlpProxyPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tlpProxyPanel.Location = new System.Drawing.Point(4, 96);
             this.tlpProxyPanel.Name = "tlpProxyPanel";
@@ -174,23 +174,23 @@ namespace AssinadorTALMERA
             this.lblProxyTitle.TabIndex = 0;
             this.lblProxyTitle.Text = "Configuração do servidor Proxy:";
             // 
-            // tlpProxy2Panel
+            // tlpDadosProxyPanel
             // 
-            this.tlpProxy2Panel.AutoSize = true;
-            this.tlpProxy2Panel.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.tlpProxy2Panel.ColumnCount = 1;
-            this.tlpProxy2Panel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tlpProxy2Panel.Controls.Add(this.pEnderecoProxyPanel, 0, 0);
-            this.tlpProxy2Panel.Controls.Add(this.pCredenciaisProxyPanel, 0, 1);
-            this.tlpProxy2Panel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tlpProxy2Panel.Location = new System.Drawing.Point(0, 53);
-            this.tlpProxy2Panel.Margin = new System.Windows.Forms.Padding(0);
-            this.tlpProxy2Panel.Name = "tlpProxy2Panel";
-            this.tlpProxy2Panel.RowCount = 2;
-            this.tlpProxy2Panel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 81F));
-            this.tlpProxy2Panel.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tlpProxy2Panel.Size = new System.Drawing.Size(306, 147);
-            this.tlpProxy2Panel.TabIndex = 1;
+            this.tlpDadosProxyPanel.AutoSize = true;
+            this.tlpDadosProxyPanel.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.tlpDadosProxyPanel.ColumnCount = 1;
+            this.tlpDadosProxyPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpDadosProxyPanel.Controls.Add(this.pEnderecoProxyPanel, 0, 0);
+            this.tlpDadosProxyPanel.Controls.Add(this.pCredenciaisProxyPanel, 0, 1);
+            this.tlpDadosProxyPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlpDadosProxyPanel.Location = new System.Drawing.Point(0, 53);
+            this.tlpDadosProxyPanel.Margin = new System.Windows.Forms.Padding(0);
+            this.tlpDadosProxyPanel.Name = "tlpDadosProxyPanel";
+            this.tlpDadosProxyPanel.RowCount = 2;
+            this.tlpDadosProxyPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 81F));
+            this.tlpDadosProxyPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlpDadosProxyPanel.Size = new System.Drawing.Size(306, 147);
+            this.tlpDadosProxyPanel.TabIndex = 1;
             // 
             // pEnderecoProxyPanel
             // 
@@ -397,8 +397,8 @@ namespace AssinadorTALMERA
             this.tlpProxyPanel.PerformLayout();
             this.pTemProxyPanel.ResumeLayout(false);
             this.pTemProxyPanel.PerformLayout();
-            this.tlpProxy2Panel.ResumeLayout(false);
-            this.tlpProxy2Panel.PerformLayout();
+            this.tlpDadosProxyPanel.ResumeLayout(false);
+            this.tlpDadosProxyPanel.PerformLayout();
             this.pEnderecoProxyPanel.ResumeLayout(false);
             this.pEnderecoProxyPanel.PerformLayout();
             this.pCredenciaisProxyPanel.ResumeLayout(false);
@@ -435,6 +435,6 @@ namespace AssinadorTALMERA
         private System.Windows.Forms.Panel pBotoesPanel;
         private System.Windows.Forms.Button btnCancelar;
         private System.Windows.Forms.Button btnSalvar;
-        private System.Windows.Forms.TableLayoutPanel tlpProxy2Panel;
+        private System.Windows.Forms.TableLayoutPanel tlpDadosProxyPanel;
     }
 }

@@ -10,7 +10,7 @@ namespace AssinadorTALMERA
         public Configurar()
         {
             InitializeComponent();
-            // Shows the address and credentials block (tlpProxy2Panel) as the saved checkboxes say.
+            // Shows the address and credentials block (tlpDadosProxyPanel) as the saved checkboxes say.
             ckbProxy_CheckedChanged(this, EventArgs.Empty);
 
             // Width is fixed at 330, so AutoSize grows the form only downward. The label cap makes
@@ -23,14 +23,14 @@ namespace AssinadorTALMERA
         {
             if (ckbProxy.Checked)
             {
-                tlpProxy2Panel.Visible = true;
+                tlpDadosProxyPanel.Visible = true;
                 // This re-applies credentials visibility, which also clears user and password when
                 // that box is unchecked.
                 ckbCredenciais_CheckedChanged(sender, e);
             }
             else
             {
-                tlpProxy2Panel.Visible = false;
+                tlpDadosProxyPanel.Visible = false;
                 txtEnderecoProxy.Text = "http://";
             }
         }
