@@ -16,7 +16,7 @@ namespace AssinadorTALMERA
             // Width is fixed at 330, so AutoSize grows the form only downward. The label cap makes
             // long error text wrap.
             this.MaximumSize = new Size(330, int.MaxValue);
-            lblStatusConexao.MaximumSize = new System.Drawing.Size(256, int.MaxValue);
+            lblStatusConexao.MaximumSize = new Size(256, int.MaxValue);
         }
 
         private void ckbProxy_CheckedChanged(object sender, EventArgs e)
@@ -101,12 +101,11 @@ namespace AssinadorTALMERA
 
         private void btnSalvar_Click(object sender, EventArgs e)
         {
-            TrayForm MainWindow = (TrayForm)Owner;
             if (ValidarDados())
             {
                 // This only requests cancellation, so the worker may still run while settings are
                 // saved.
-                MainWindow.bgwWorker.CancelAsync();
+                ((TrayForm)Owner).bgwWorker.CancelAsync();
 
                 Properties.Settings.Default.UtilizaProxy = ckbProxy.Checked;
                 Properties.Settings.Default.EnderecoProxy = txtEnderecoProxy.Text;
